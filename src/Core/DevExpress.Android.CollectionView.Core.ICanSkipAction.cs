@@ -45,6 +45,22 @@ namespace DevExpress.Android.CollectionView.Core {
 		{
 		}
 
+		static Delegate? cb_run;
+#pragma warning disable 0169
+		static Delegate GetRunHandler ()
+		{
+			if (cb_run == null)
+				cb_run = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_Run);
+			return cb_run;
+		}
+
+		static bool n_Run (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.ICanSkipAction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.Run ();
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Returns the boolean produced by the Java implementation, unchanged.
 		/// </summary>
