@@ -113,6 +113,22 @@ namespace DevExpress.Android.CollectionView {
 		{
 		}
 
+		static Delegate? cb_isVertical;
+#pragma warning disable 0169
+		static Delegate GetIsVerticalHandler ()
+		{
+			if (cb_isVertical == null)
+				cb_isVertical = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsVertical);
+			return cb_isVertical;
+		}
+
+		static bool n_IsVertical (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.IsVertical;
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Each access makes a JNI call, so the value is not cached.
 		/// </summary>
@@ -128,6 +144,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_getMotionDirection;
+#pragma warning disable 0169
+		static Delegate GetGetMotionDirectionHandler ()
+		{
+			if (cb_getMotionDirection == null)
+				cb_getMotionDirection = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetMotionDirection);
+			return cb_getMotionDirection;
+		}
+
+		static IntPtr n_GetMotionDirection (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.MotionDirection);
+		}
+#pragma warning restore 0169
+
 		public unsafe global::DevExpress.Android.CollectionView.Core.MotionDirection MotionDirection {
 			get {
 				const string __id = "getMotionDirection.()Lcom/devexpress/dxlistview/core/MotionDirection;";
@@ -142,6 +174,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_getViewport;
+#pragma warning disable 0169
+		static Delegate GetGetViewportHandler ()
+		{
+			if (cb_getViewport == null)
+				cb_getViewport = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetViewport);
+			return cb_getViewport;
+		}
+
+		static IntPtr n_GetViewport (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.Viewport);
+		}
+#pragma warning restore 0169
+
 		public unsafe global::Android.Graphics.Rect Viewport {
 			get {
 				const string __id = "getViewport.()Landroid/graphics/Rect;";
@@ -155,6 +203,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_canLoadMore;
+#pragma warning disable 0169
+		static Delegate GetCanLoadMoreHandler ()
+		{
+			if (cb_canLoadMore == null)
+				cb_canLoadMore = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_CanLoadMore);
+			return cb_canLoadMore;
+		}
+
+		static bool n_CanLoadMore (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CanLoadMore ();
+		}
+#pragma warning restore 0169
+
 		public unsafe bool CanLoadMore ()
 		{
 			 const string __id = "canLoadMore.()Z";
@@ -165,6 +229,22 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_canPullToRefresh;
+#pragma warning disable 0169
+		static Delegate GetCanPullToRefreshHandler ()
+		{
+			if (cb_canPullToRefresh == null)
+				cb_canPullToRefresh = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_CanPullToRefresh);
+			return cb_canPullToRefresh;
+		}
+
+		static bool n_CanPullToRefresh (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CanPullToRefresh ();
+		}
+#pragma warning restore 0169
 
 		public unsafe bool CanPullToRefresh ()
 		{
@@ -177,6 +257,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_canScrollUp;
+#pragma warning disable 0169
+		static Delegate GetCanScrollUpHandler ()
+		{
+			if (cb_canScrollUp == null)
+				cb_canScrollUp = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_CanScrollUp);
+			return cb_canScrollUp;
+		}
+
+		static bool n_CanScrollUp (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CanScrollUp ();
+		}
+#pragma warning restore 0169
+
 		public unsafe bool CanScrollUp ()
 		{
 			 const string __id = "canScrollUp.()Z";
@@ -187,6 +283,23 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_itemTap_Landroid_view_MotionEvent_;
+#pragma warning disable 0169
+		static Delegate GetItemTap_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_itemTap_Landroid_view_MotionEvent_ == null)
+				cb_itemTap_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_ItemTap_Landroid_view_MotionEvent_);
+			return cb_itemTap_Landroid_view_MotionEvent_;
+		}
+
+		static void n_ItemTap_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_e)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.MotionEvent e = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_e, JniHandleOwnership.DoNotTransfer)!;
+			__this.ItemTap (e);
+		}
+#pragma warning restore 0169
 
 		public unsafe void ItemTap (global::Android.Views.MotionEvent e)
 		{
@@ -203,6 +316,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_layoutSubviews;
+#pragma warning disable 0169
+		static Delegate GetLayoutSubviewsHandler ()
+		{
+			if (cb_layoutSubviews == null)
+				cb_layoutSubviews = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_LayoutSubviews);
+			return cb_layoutSubviews;
+		}
+
+		static void n_LayoutSubviews (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.LayoutSubviews ();
+		}
+#pragma warning restore 0169
+
 		public unsafe void LayoutSubviews ()
 		{
 			 const string __id = "layoutSubviews.()V";
@@ -212,6 +341,22 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_measureSubviews;
+#pragma warning disable 0169
+		static Delegate GetMeasureSubviewsHandler ()
+		{
+			if (cb_measureSubviews == null)
+				cb_measureSubviews = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_MeasureSubviews);
+			return cb_measureSubviews;
+		}
+
+		static IntPtr n_MeasureSubviews (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.MeasureSubviews ());
+		}
+#pragma warning restore 0169
 
 		public unsafe global::DevExpress.Android.CollectionView.Layouts.LayoutResult MeasureSubviews ()
 		{
@@ -225,6 +370,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_onAutoScroll;
+#pragma warning disable 0169
+		static Delegate GetOnAutoScrollHandler ()
+		{
+			if (cb_onAutoScroll == null)
+				cb_onAutoScroll = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnAutoScroll);
+			return cb_onAutoScroll;
+		}
+
+		static void n_OnAutoScroll (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnAutoScroll ();
+		}
+#pragma warning restore 0169
+
 		public unsafe void OnAutoScroll ()
 		{
 			 const string __id = "onAutoScroll.()V";
@@ -234,6 +395,22 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_overScrolledX_I;
+#pragma warning disable 0169
+		static Delegate GetOverScrolledX_IHandler ()
+		{
+			if (cb_overScrolledX_I == null)
+				cb_overScrolledX_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_OverScrolledX_I);
+			return cb_overScrolledX_I;
+		}
+
+		static void n_OverScrolledX_I (IntPtr jnienv, IntPtr native__this, int scrollX)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OverScrolledX (scrollX);
+		}
+#pragma warning restore 0169
 
 		public unsafe void OverScrolledX (int scrollX)
 		{
@@ -247,6 +424,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_overScrolledY_I;
+#pragma warning disable 0169
+		static Delegate GetOverScrolledY_IHandler ()
+		{
+			if (cb_overScrolledY_I == null)
+				cb_overScrolledY_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_OverScrolledY_I);
+			return cb_overScrolledY_I;
+		}
+
+		static void n_OverScrolledY_I (IntPtr jnienv, IntPtr native__this, int scrollY)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OverScrolledY (scrollY);
+		}
+#pragma warning restore 0169
+
 		public unsafe void OverScrolledY (int scrollY)
 		{
 			 const string __id = "overScrolledY.(I)V";
@@ -258,6 +451,23 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_processTouchEvent_Landroid_view_MotionEvent_;
+#pragma warning disable 0169
+		static Delegate GetProcessTouchEvent_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_processTouchEvent_Landroid_view_MotionEvent_ == null)
+				cb_processTouchEvent_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_ProcessTouchEvent_Landroid_view_MotionEvent_);
+			return cb_processTouchEvent_Landroid_view_MotionEvent_;
+		}
+
+		static bool n_ProcessTouchEvent_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_e)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.MotionEvent e = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_e, JniHandleOwnership.DoNotTransfer)!;
+			return __this.ProcessTouchEvent (e);
+		}
+#pragma warning restore 0169
 
 		public unsafe bool ProcessTouchEvent (global::Android.Views.MotionEvent e)
 		{
@@ -272,6 +482,22 @@ namespace DevExpress.Android.CollectionView {
 				global::System.GC.KeepAlive (e);
 			}
 		}
+
+		static Delegate? cb_scrollBy_II;
+#pragma warning disable 0169
+		static Delegate GetScrollBy_IIHandler ()
+		{
+			if (cb_scrollBy_II == null)
+				cb_scrollBy_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_V) n_ScrollBy_II);
+			return cb_scrollBy_II;
+		}
+
+		static void n_ScrollBy_II (IntPtr jnienv, IntPtr native__this, int dx, int dy)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ScrollBy (dx, dy);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Deltas are passed in x, y order.
@@ -289,6 +515,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_scrollTo_II;
+#pragma warning disable 0169
+		static Delegate GetScrollTo_IIHandler ()
+		{
+			if (cb_scrollTo_II == null)
+				cb_scrollTo_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_V) n_ScrollTo_II);
+			return cb_scrollTo_II;
+		}
+
+		static void n_ScrollTo_II (IntPtr jnienv, IntPtr native__this, int x, int y)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ScrollTo (x, y);
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Absolute coordinates, passed in x, y order.
 		/// </summary>
@@ -305,6 +547,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_setContentOffsetX_I;
+#pragma warning disable 0169
+		static Delegate GetSetContentOffsetX_IHandler ()
+		{
+			if (cb_setContentOffsetX_I == null)
+				cb_setContentOffsetX_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetContentOffsetX_I);
+			return cb_setContentOffsetX_I;
+		}
+
+		static void n_SetContentOffsetX_I (IntPtr jnienv, IntPtr native__this, int offsetX)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetContentOffsetX (offsetX);
+		}
+#pragma warning restore 0169
+
 		public unsafe void SetContentOffsetX (int offsetX)
 		{
 			 const string __id = "setContentOffsetX.(I)V";
@@ -317,6 +575,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_setContentOffsetY_I;
+#pragma warning disable 0169
+		static Delegate GetSetContentOffsetY_IHandler ()
+		{
+			if (cb_setContentOffsetY_I == null)
+				cb_setContentOffsetY_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetContentOffsetY_I);
+			return cb_setContentOffsetY_I;
+		}
+
+		static void n_SetContentOffsetY_I (IntPtr jnienv, IntPtr native__this, int offsetY)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.SetContentOffsetY (offsetY);
+		}
+#pragma warning restore 0169
+
 		public unsafe void SetContentOffsetY (int offsetY)
 		{
 			 const string __id = "setContentOffsetY.(I)V";
@@ -328,6 +602,22 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_smoothScrollBy_I;
+#pragma warning disable 0169
+		static Delegate GetSmoothScrollBy_IHandler ()
+		{
+			if (cb_smoothScrollBy_I == null)
+				cb_smoothScrollBy_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SmoothScrollBy_I);
+			return cb_smoothScrollBy_I;
+		}
+
+		static void n_SmoothScrollBy_I (IntPtr jnienv, IntPtr native__this, int offset)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.SmoothScrollBy (offset);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Takes a single offset, with no axis given. The axis is chosen on the Java side.
@@ -344,6 +634,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_startLoadMore;
+#pragma warning disable 0169
+		static Delegate GetStartLoadMoreHandler ()
+		{
+			if (cb_startLoadMore == null)
+				cb_startLoadMore = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_StartLoadMore);
+			return cb_startLoadMore;
+		}
+
+		static void n_StartLoadMore (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.StartLoadMore ();
+		}
+#pragma warning restore 0169
+
 		public unsafe void StartLoadMore ()
 		{
 			 const string __id = "startLoadMore.()V";
@@ -354,6 +660,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_startPullToRefresh;
+#pragma warning disable 0169
+		static Delegate GetStartPullToRefreshHandler ()
+		{
+			if (cb_startPullToRefresh == null)
+				cb_startPullToRefresh = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_StartPullToRefresh);
+			return cb_startPullToRefresh;
+		}
+
+		static void n_StartPullToRefresh (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.StartPullToRefresh ();
+		}
+#pragma warning restore 0169
+
 		public unsafe void StartPullToRefresh ()
 		{
 			 const string __id = "startPullToRefresh.()V";
@@ -363,6 +685,23 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_transformPoint_Landroid_graphics_Point_;
+#pragma warning disable 0169
+		static Delegate GetTransformPoint_Landroid_graphics_Point_Handler ()
+		{
+			if (cb_transformPoint_Landroid_graphics_Point_ == null)
+				cb_transformPoint_Landroid_graphics_Point_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TransformPoint_Landroid_graphics_Point_);
+			return cb_transformPoint_Landroid_graphics_Point_;
+		}
+
+		static IntPtr n_TransformPoint_Landroid_graphics_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_point)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Graphics.Point point = global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (native_point, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.TransformPoint (point));
+		}
+#pragma warning restore 0169
 
 		public unsafe global::Android.Graphics.Point TransformPoint (global::Android.Graphics.Point point)
 		{

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using Android.Graphics;
 using Java.Interop;
 
 namespace com.devexpress.dxlistview.core
@@ -93,5 +94,65 @@ namespace com.devexpress.dxlistview.core
 		public bool canSkip () => canSkipIteration != null && (bool) JavaVM.Call (canSkipIteration, "run", "()Z")!;
 
 		public void setCanSkipIteration (object? canSkipIteration) => this.canSkipIteration = canSkipIteration;
+	}
+
+	public sealed class ScrollingHelper_Companion
+	{
+		public ScrollingHelper_Companion (object? marker)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Auto-scroll of a scroll view while a pan stays near an edge of its viewport. Android would post
+	/// run() every frame; here the host calls it once a frame.
+	/// </summary>
+	public class ScrollingHelper
+	{
+		public static readonly ScrollingHelper_Companion Companion = new (null);
+		public const int SCROLLING_GAP = 80;
+		public const float VELOCITY_MULTIPLIER = 0.5f;
+
+		readonly object? context;
+		readonly object? scrollView;
+		float speed;
+		bool autoScrolling;
+
+		public ScrollingHelper (object? context, object? scrollView)
+		{
+			this.context = context;
+			this.scrollView = scrollView;
+		}
+
+		bool IsVertical => (bool) JavaVM.Call (scrollView, "isVertical", "()Z")!;
+
+		/// <summary>Within SCROLLING_GAP of the start or end edge, the speed is how deep the point is in the gap, times VELOCITY_MULTIPLIER, toward that edge.</summary>
+		public void onPan (Point panLocation)
+		{
+			var viewport = (Rect) JavaVM.Call (scrollView, "getViewport", "()Landroid/graphics/Rect;")!;
+			bool vertical = IsVertical;
+			int position = vertical ? panLocation.Y : panLocation.X;
+			int start = (vertical ? viewport.Top : viewport.Left) + SCROLLING_GAP;
+			int end = (vertical ? viewport.Bottom : viewport.Right) - SCROLLING_GAP;
+			speed = position < start ? (position - start) * VELOCITY_MULTIPLIER : position > end ? (position - end) * VELOCITY_MULTIPLIER : 0;
+			if (speed != 0)
+				JavaVM.Call (this, "startAutoScroll", "()V");
+			else
+				stopAutoScroll ();
+		}
+
+		public void run ()
+		{
+			if (!autoScrolling)
+				return;
+			int step = (int) speed;
+			bool vertical = IsVertical;
+			JavaVM.Call (scrollView, "scrollBy", "(II)V", vertical ? 0 : step, vertical ? step : 0);
+			JavaVM.Call (scrollView, "onAutoScroll", "()V");
+		}
+
+		public void startAutoScroll () => autoScrolling = true;
+
+		public void stopAutoScroll () => autoScrolling = false;
 	}
 }
