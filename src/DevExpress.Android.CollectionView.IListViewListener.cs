@@ -71,6 +71,22 @@ namespace DevExpress.Android.CollectionView {
 		{
 		}
 
+		static Delegate? cb_canDrop_II;
+#pragma warning disable 0169
+		static Delegate GetCanDrop_IIHandler ()
+		{
+			if (cb_canDrop_II == null)
+				cb_canDrop_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_Z) n_CanDrop_II);
+			return cb_canDrop_II;
+		}
+
+		static bool n_CanDrop_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IListViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CanDrop (p0, p1);
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Every invoker method makes a virtual Java call, so it reaches whichever Java class
 		/// implements the interface.
@@ -91,6 +107,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_canLoadMore;
+#pragma warning disable 0169
+		static Delegate GetCanLoadMoreHandler ()
+		{
+			if (cb_canLoadMore == null)
+				cb_canLoadMore = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_CanLoadMore);
+			return cb_canLoadMore;
+		}
+
+		static bool n_CanLoadMore (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IListViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CanLoadMore ();
+		}
+#pragma warning restore 0169
+
 		public unsafe bool CanLoadMore ()
 		{
 			 const string __id = "canLoadMore.()Z";
@@ -102,6 +134,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_canPullToRefresh;
+#pragma warning disable 0169
+		static Delegate GetCanPullToRefreshHandler ()
+		{
+			if (cb_canPullToRefresh == null)
+				cb_canPullToRefresh = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_CanPullToRefresh);
+			return cb_canPullToRefresh;
+		}
+
+		static bool n_CanPullToRefresh (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IListViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CanPullToRefresh ();
+		}
+#pragma warning restore 0169
+
 		public unsafe bool CanPullToRefresh ()
 		{
 			 const string __id = "canPullToRefresh.()Z";
@@ -112,6 +160,22 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_canStartDrag_I;
+#pragma warning disable 0169
+		static Delegate GetCanStartDrag_IHandler ()
+		{
+			if (cb_canStartDrag_I == null)
+				cb_canStartDrag_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_Z) n_CanStartDrag_I);
+			return cb_canStartDrag_I;
+		}
+
+		static bool n_CanStartDrag_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IListViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CanStartDrag (p0);
+		}
+#pragma warning restore 0169
 
 		public unsafe bool CanStartDrag (int p0)
 		{
@@ -125,6 +189,22 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_drop_II;
+#pragma warning disable 0169
+		static Delegate GetDrop_IIHandler ()
+		{
+			if (cb_drop_II == null)
+				cb_drop_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_V) n_Drop_II);
+			return cb_drop_II;
+		}
+
+		static void n_Drop_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IListViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.Drop (p0, p1);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Arguments go to Java in the same order they are given here.
@@ -142,6 +222,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_itemTap_I;
+#pragma warning disable 0169
+		static Delegate GetItemTap_IHandler ()
+		{
+			if (cb_itemTap_I == null)
+				cb_itemTap_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_ItemTap_I);
+			return cb_itemTap_I;
+		}
+
+		static void n_ItemTap_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IListViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.ItemTap (p0);
+		}
+#pragma warning restore 0169
+
 		public unsafe void ItemTap (int p0)
 		{
 			 const string __id = "itemTap.(I)V";
@@ -154,6 +250,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_loadMore;
+#pragma warning disable 0169
+		static Delegate GetLoadMoreHandler ()
+		{
+			if (cb_loadMore == null)
+				cb_loadMore = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_LoadMore);
+			return cb_loadMore;
+		}
+
+		static void n_LoadMore (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IListViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.LoadMore ();
+		}
+#pragma warning restore 0169
+
 		public unsafe void LoadMore ()
 		{
 			 const string __id = "loadMore.()V";
@@ -163,6 +275,22 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_pullToRefresh;
+#pragma warning disable 0169
+		static Delegate GetPullToRefreshHandler ()
+		{
+			if (cb_pullToRefresh == null)
+				cb_pullToRefresh = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_PullToRefresh);
+			return cb_pullToRefresh;
+		}
+
+		static void n_PullToRefresh (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IListViewListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.PullToRefresh ();
+		}
+#pragma warning restore 0169
 
 		public unsafe void PullToRefresh ()
 		{

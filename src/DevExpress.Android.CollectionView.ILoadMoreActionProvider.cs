@@ -53,6 +53,22 @@ namespace DevExpress.Android.CollectionView {
 		{
 		}
 
+		static Delegate? cb_getItemsCount;
+#pragma warning disable 0169
+		static Delegate GetGetItemsCountHandler ()
+		{
+			if (cb_getItemsCount == null)
+				cb_getItemsCount = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetItemsCount);
+			return cb_getItemsCount;
+		}
+
+		static int n_GetItemsCount (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.ILoadMoreActionProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.ItemsCount;
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Each read makes a JNI call, so read the value into a local inside loops.
 		/// </summary>
@@ -68,6 +84,22 @@ namespace DevExpress.Android.CollectionView {
 			}
 		}
 
+		static Delegate? cb_canLoadMore;
+#pragma warning disable 0169
+		static Delegate GetCanLoadMoreHandler ()
+		{
+			if (cb_canLoadMore == null)
+				cb_canLoadMore = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_CanLoadMore);
+			return cb_canLoadMore;
+		}
+
+		static bool n_CanLoadMore (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.ILoadMoreActionProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CanLoadMore ();
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Returns whatever Java reports, with no cached state on the managed side.
 		/// </summary>
@@ -81,6 +113,22 @@ namespace DevExpress.Android.CollectionView {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_startLoadMore;
+#pragma warning disable 0169
+		static Delegate GetStartLoadMoreHandler ()
+		{
+			if (cb_startLoadMore == null)
+				cb_startLoadMore = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_StartLoadMore);
+			return cb_startLoadMore;
+		}
+
+		static void n_StartLoadMore (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.ILoadMoreActionProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.StartLoadMore ();
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Fire-and-forget void call. Any exception thrown in Java surfaces as a managed exception

@@ -46,6 +46,22 @@ namespace DevExpress.Android.CollectionView {
 		{
 		}
 
+		static Delegate? cb_requestLayout;
+#pragma warning disable 0169
+		static Delegate GetRequestLayoutHandler ()
+		{
+			if (cb_requestLayout == null)
+				cb_requestLayout = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_RequestLayout);
+			return cb_requestLayout;
+		}
+
+		static void n_RequestLayout (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.IVirtualScrollLayoutOwner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.RequestLayout ();
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Forwarded as a virtual call to the Java implementation.
 		/// </summary>

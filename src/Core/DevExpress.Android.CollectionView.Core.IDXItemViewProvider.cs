@@ -60,6 +60,22 @@ namespace DevExpress.Android.CollectionView.Core {
 		{
 		}
 
+		static Delegate? cb_getItemCount;
+#pragma warning disable 0169
+		static Delegate GetGetItemCountHandler ()
+		{
+			if (cb_getItemCount == null)
+				cb_getItemCount = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetItemCount);
+			return cb_getItemCount;
+		}
+
+		static int n_GetItemCount (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.ItemCount;
+		}
+#pragma warning restore 0169
+
 		public unsafe int ItemCount {
 			get {
 				const string __id = "getItemCount.()I";
@@ -71,6 +87,22 @@ namespace DevExpress.Android.CollectionView.Core {
 				}
 			}
 		}
+
+		static Delegate? cb_getView;
+#pragma warning disable 0169
+		static Delegate GetGetViewHandler ()
+		{
+			if (cb_getView == null)
+				cb_getView = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetView);
+			return cb_getView;
+		}
+
+		static IntPtr n_GetView (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.View);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Takes ownership of the returned local reference. A null view from Java becomes null
@@ -88,6 +120,22 @@ namespace DevExpress.Android.CollectionView.Core {
 			}
 		}
 
+		static Delegate? cb_getViewType;
+#pragma warning disable 0169
+		static Delegate GetGetViewTypeHandler ()
+		{
+			if (cb_getViewType == null)
+				cb_getViewType = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetViewType);
+			return cb_getViewType;
+		}
+
+		static int n_GetViewType (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.ViewType;
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Fetched from Java on each access.
 		/// </summary>
@@ -103,6 +151,22 @@ namespace DevExpress.Android.CollectionView.Core {
 			}
 		}
 
+		static Delegate? cb_recycleView;
+#pragma warning disable 0169
+		static Delegate GetRecycleViewHandler ()
+		{
+			if (cb_recycleView == null)
+				cb_recycleView = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_RecycleView);
+			return cb_recycleView;
+		}
+
+		static void n_RecycleView (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.RecycleView ();
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Parameterless, unlike IDXListItemViewProvider.RecycleView, which takes a view and two
 		/// ints.
@@ -116,6 +180,22 @@ namespace DevExpress.Android.CollectionView.Core {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_updateView;
+#pragma warning disable 0169
+		static Delegate GetUpdateViewHandler ()
+		{
+			if (cb_updateView == null)
+				cb_updateView = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_UpdateView);
+			return cb_updateView;
+		}
+
+		static void n_UpdateView (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.UpdateView ();
+		}
+#pragma warning restore 0169
 
 		public unsafe void UpdateView ()
 		{

@@ -62,6 +62,22 @@ namespace DevExpress.Android.CollectionView.Core {
 		{
 		}
 
+		static Delegate? cb_getItemCount;
+#pragma warning disable 0169
+		static Delegate GetGetItemCountHandler ()
+		{
+			if (cb_getItemCount == null)
+				cb_getItemCount = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetItemCount);
+			return cb_getItemCount;
+		}
+
+		static int n_GetItemCount (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXListItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.ItemCount;
+		}
+#pragma warning restore 0169
+
 		public unsafe int ItemCount {
 			get {
 				const string __id = "getItemCount.()I";
@@ -73,6 +89,23 @@ namespace DevExpress.Android.CollectionView.Core {
 				}
 			}
 		}
+
+		static Delegate? cb_checkView_Landroid_view_View_I;
+#pragma warning disable 0169
+		static Delegate GetCheckView_Landroid_view_View_IHandler ()
+		{
+			if (cb_checkView_Landroid_view_View_I == null)
+				cb_checkView_Landroid_view_View_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_Z) n_CheckView_Landroid_view_View_I);
+			return cb_checkView_Landroid_view_View_I;
+		}
+
+		static bool n_CheckView_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXListItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			return __this.CheckView (p0, p1);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// The view is kept alive until Java returns. The int is passed unchanged.
@@ -92,6 +125,22 @@ namespace DevExpress.Android.CollectionView.Core {
 			}
 		}
 
+		static Delegate? cb_getViewByIndex_I;
+#pragma warning disable 0169
+		static Delegate GetGetViewByIndex_IHandler ()
+		{
+			if (cb_getViewByIndex_I == null)
+				cb_getViewByIndex_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_L) n_GetViewByIndex_I);
+			return cb_getViewByIndex_I;
+		}
+
+		static IntPtr n_GetViewByIndex_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXListItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.GetViewByIndex (p0));
+		}
+#pragma warning restore 0169
+
 		public unsafe global::Android.Views.View GetViewByIndex (int p0)
 		{
 			const string __id = "getViewByIndex.(I)Landroid/view/View;";
@@ -106,6 +155,22 @@ namespace DevExpress.Android.CollectionView.Core {
 			}
 		}
 
+		static Delegate? cb_getViewTypeByIndex_I;
+#pragma warning disable 0169
+		static Delegate GetGetViewTypeByIndex_IHandler ()
+		{
+			if (cb_getViewTypeByIndex_I == null)
+				cb_getViewTypeByIndex_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_I) n_GetViewTypeByIndex_I);
+			return cb_getViewTypeByIndex_I;
+		}
+
+		static int n_GetViewTypeByIndex_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXListItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.GetViewTypeByIndex (p0);
+		}
+#pragma warning restore 0169
+
 		public unsafe int GetViewTypeByIndex (int p0)
 		{
 			 const string __id = "getViewTypeByIndex.(I)I";
@@ -118,6 +183,23 @@ namespace DevExpress.Android.CollectionView.Core {
 			} finally {
 			}
 		}
+
+		static Delegate? cb_recycleView_Landroid_view_View_II;
+#pragma warning disable 0169
+		static Delegate GetRecycleView_Landroid_view_View_IIHandler ()
+		{
+			if (cb_recycleView_Landroid_view_View_II == null)
+				cb_recycleView_Landroid_view_View_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLII_V) n_RecycleView_Landroid_view_View_II);
+			return cb_recycleView_Landroid_view_View_II;
+		}
+
+		static void n_RecycleView_Landroid_view_View_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXListItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.RecycleView (p0, p1, p2);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Argument order is view, then the two ints, matching the Java signature
@@ -137,6 +219,23 @@ namespace DevExpress.Android.CollectionView.Core {
 				global::System.GC.KeepAlive (p0);
 			}
 		}
+
+		static Delegate? cb_updateView_Landroid_view_View_I;
+#pragma warning disable 0169
+		static Delegate GetUpdateView_Landroid_view_View_IHandler ()
+		{
+			if (cb_updateView_Landroid_view_View_I == null)
+				cb_updateView_Landroid_view_View_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLI_V) n_UpdateView_Landroid_view_View_I);
+			return cb_updateView_Landroid_view_View_I;
+		}
+
+		static void n_UpdateView_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXListItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.UpdateView (p0, p1);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Argument order must match the Java signature "(Landroid/view/View;I)V".

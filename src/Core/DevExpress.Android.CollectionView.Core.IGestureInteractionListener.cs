@@ -57,6 +57,23 @@ namespace DevExpress.Android.CollectionView.Core {
 		{
 		}
 
+		static Delegate? cb_down_Landroid_view_MotionEvent_;
+#pragma warning disable 0169
+		static Delegate GetDown_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_down_Landroid_view_MotionEvent_ == null)
+				cb_down_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Down_Landroid_view_MotionEvent_);
+			return cb_down_Landroid_view_MotionEvent_;
+		}
+
+		static void n_Down_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_e)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IGestureInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.MotionEvent e = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_e, JniHandleOwnership.DoNotTransfer)!;
+			__this.Down (e);
+		}
+#pragma warning restore 0169
+
 		/// <summary>
 		/// Each method forwards the event handle and keeps the event alive until Java returns.
 		/// </summary>
@@ -72,6 +89,23 @@ namespace DevExpress.Android.CollectionView.Core {
 				global::System.GC.KeepAlive (e);
 			}
 		}
+
+		static Delegate? cb_move_Landroid_view_MotionEvent_;
+#pragma warning disable 0169
+		static Delegate GetMove_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_move_Landroid_view_MotionEvent_ == null)
+				cb_move_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_Move_Landroid_view_MotionEvent_);
+			return cb_move_Landroid_view_MotionEvent_;
+		}
+
+		static bool n_Move_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_e)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IGestureInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.MotionEvent e = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_e, JniHandleOwnership.DoNotTransfer)!;
+			return __this.Move (e);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// Returns the Java result unchanged. Its meaning is decided by the implementer.
@@ -90,6 +124,23 @@ namespace DevExpress.Android.CollectionView.Core {
 			}
 		}
 
+		static Delegate? cb_onLongPress_Landroid_view_MotionEvent_;
+#pragma warning disable 0169
+		static Delegate GetOnLongPress_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onLongPress_Landroid_view_MotionEvent_ == null)
+				cb_onLongPress_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnLongPress_Landroid_view_MotionEvent_);
+			return cb_onLongPress_Landroid_view_MotionEvent_;
+		}
+
+		static void n_OnLongPress_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_e)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IGestureInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.MotionEvent e = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_e, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnLongPress (e);
+		}
+#pragma warning restore 0169
+
 		public unsafe void OnLongPress (global::Android.Views.MotionEvent e)
 		{
 			 const string __id = "onLongPress.(Landroid/view/MotionEvent;)V";
@@ -102,6 +153,23 @@ namespace DevExpress.Android.CollectionView.Core {
 				global::System.GC.KeepAlive (e);
 			}
 		}
+
+		static Delegate? cb_onSingleTapUp_Landroid_view_MotionEvent_;
+#pragma warning disable 0169
+		static Delegate GetOnSingleTapUp_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_onSingleTapUp_Landroid_view_MotionEvent_ == null)
+				cb_onSingleTapUp_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnSingleTapUp_Landroid_view_MotionEvent_);
+			return cb_onSingleTapUp_Landroid_view_MotionEvent_;
+		}
+
+		static bool n_OnSingleTapUp_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_e)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IGestureInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.MotionEvent e = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_e, JniHandleOwnership.DoNotTransfer)!;
+			return __this.OnSingleTapUp (e);
+		}
+#pragma warning restore 0169
 
 		public unsafe bool OnSingleTapUp (global::Android.Views.MotionEvent e)
 		{
@@ -116,6 +184,23 @@ namespace DevExpress.Android.CollectionView.Core {
 				global::System.GC.KeepAlive (e);
 			}
 		}
+
+		static Delegate? cb_up_Landroid_view_MotionEvent_;
+#pragma warning disable 0169
+		static Delegate GetUp_Landroid_view_MotionEvent_Handler ()
+		{
+			if (cb_up_Landroid_view_MotionEvent_ == null)
+				cb_up_Landroid_view_MotionEvent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_Up_Landroid_view_MotionEvent_);
+			return cb_up_Landroid_view_MotionEvent_;
+		}
+
+		static bool n_Up_Landroid_view_MotionEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_e)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IGestureInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.MotionEvent e = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_e, JniHandleOwnership.DoNotTransfer)!;
+			return __this.Up (e);
+		}
+#pragma warning restore 0169
 
 		/// <summary>
 		/// A null event is sent to Java as null.
