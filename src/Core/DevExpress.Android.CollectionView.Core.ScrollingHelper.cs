@@ -30,11 +30,11 @@ namespace DevExpress.Android.CollectionView.Core {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.dxlistview.core']/class[@name='ScrollingHelper']/field[@name='SCROLLING_GAP']"
 		[Register ("SCROLLING_GAP")]
-		public const int ScrollingGap = (int) 80;
+		public const int ScrollingGap = 80;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.devexpress.dxlistview.core']/class[@name='ScrollingHelper']/field[@name='VELOCITY_MULTIPLIER']"
 		[Register ("VELOCITY_MULTIPLIER")]
-		public const float VelocityMultiplier = (float) 0.5f;
+		public const float VelocityMultiplier = 0.5f;
 
 		internal static new IntPtr class_ref {
 			get {
