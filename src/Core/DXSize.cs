@@ -66,13 +66,13 @@ namespace DevExpress.Android.CollectionView.Core {
 			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(II)V";
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			var __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (width);
 			__args [1] = new JniArgumentValue (height);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((global::Java.Lang.Object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}

@@ -73,7 +73,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 			// A non-zero handle means the Java object was already created, for example when the
 			// runtime is activating this wrapper for an existing instance. Returning here avoids
 			// building a second Java object.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			// The order is offset first, then index, matching the Java constructor and not the
@@ -82,7 +82,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 			var __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (offset);
 			__args [1] = new JniArgumentValue (index);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((global::Java.Lang.Object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// The handle is bound to this wrapper before FinishCreateInstance runs, so the
 				// Java object and this managed instance are paired before construction completes.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

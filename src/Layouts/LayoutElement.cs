@@ -51,7 +51,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 			const string __id = "(Landroid/view/View;II)V";
 			// Skips construction when a handle is already bound, so a subclass or runtime
 			// activation never creates a second Java LayoutElement.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
@@ -61,7 +61,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 				__args [0] = new JniArgumentValue ((object) view == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
 				__args [1] = new JniArgumentValue (index);
 				__args [2] = new JniArgumentValue (viewType);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((global::Java.Lang.Object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

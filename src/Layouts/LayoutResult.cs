@@ -98,7 +98,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 			const string __id = "(Lcom/devexpress/dxlistview/core/DXSize;Landroid/graphics/Point;)V";
 			// Returns early when a handle is already bound, so no second Java LayoutResult is
 			// created.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
@@ -107,7 +107,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 				// The order matches the Java signature: size first, then correction.
 				__args [0] = new JniArgumentValue ((object) contentSize == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) contentSize).Handle);
 				__args [1] = new JniArgumentValue ((object) correction == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) correction).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((global::Java.Lang.Object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

@@ -45,7 +45,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 		{
 			const string __id = "(Landroid/view/View;)V";
 			// Returns early when a handle is already bound, so no second Java runnable is created.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
@@ -53,7 +53,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 				// A null view is passed through to Java unchanged. What happens on run is then
 				// decided by Java.
 				__args [0] = new JniArgumentValue ((object) view == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((global::Java.Lang.Object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

@@ -88,7 +88,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(IIII)V";
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			var __args = stackalloc JniArgumentValue [4];
@@ -96,7 +96,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 			__args [1] = new JniArgumentValue (top);
 			__args [2] = new JniArgumentValue (right);
 			__args [3] = new JniArgumentValue (bottom);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((global::Java.Lang.Object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
