@@ -308,7 +308,7 @@ namespace DevExpress.Android.CollectionView {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null event is sent to Java as a null reference.
-				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the event reachable while Java reads it.
@@ -475,7 +475,7 @@ namespace DevExpress.Android.CollectionView {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -709,7 +709,7 @@ namespace DevExpress.Android.CollectionView {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((point == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) point).Handle);
+				__args [0] = new JniArgumentValue ((point == null) ? global::System.IntPtr.Zero : point.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The result is whatever object Java returns, which may be a different instance
 				// from the argument.

@@ -71,7 +71,7 @@ namespace DevExpress.Android.CollectionView.Core
                     __args [0] = new JniArgumentValue (delay);
                     __args [1] = new JniArgumentValue (maxDelay);
                     __args [2] = new JniArgumentValue (availableTime);
-                    __args [3] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+                    __args [3] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
                     // Creation is split in two so the handle is bound to this object before the
                     // Java constructor body runs; a subclass override called from that constructor
                     // then finds its managed peer.
@@ -153,7 +153,7 @@ namespace DevExpress.Android.CollectionView.Core
                     // A null action or view crosses to Java as a null reference; how the queue
                     // treats it is decided on the Java side.
                     __args [0] = new JniArgumentValue ((action == null) ? IntPtr.Zero : ((global::Java.Lang.Object) action).Handle);
-                    __args [1] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+                    __args [1] = new JniArgumentValue ((view == null) ? IntPtr.Zero : view.Handle);
                     __args [2] = new JniArgumentValue (index);
                     _members.InstanceMethods.InvokeVirtualVoidMethod ("pushAction.(Lcom/devexpress/dxlistview/core/QueueItemAction;Landroid/view/View;I)V", this, __args);
                 } finally {
@@ -195,7 +195,7 @@ namespace DevExpress.Android.CollectionView.Core
                     JniArgumentValue* __args = stackalloc JniArgumentValue [4];
                     __args [0] = new JniArgumentValue ((action == null) ? IntPtr.Zero : ((global::Java.Lang.Object) action).Handle);
                     __args [1] = new JniArgumentValue ((completeAction == null) ? IntPtr.Zero : ((global::Java.Lang.Object) completeAction).Handle);
-                    __args [2] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+                    __args [2] = new JniArgumentValue ((view == null) ? IntPtr.Zero : view.Handle);
                     __args [3] = new JniArgumentValue (index);
                     _members.InstanceMethods.InvokeVirtualVoidMethod ("pushAction.(Lcom/devexpress/dxlistview/core/QueueItemAction;Lcom/devexpress/dxlistview/core/QueueItemCompleteAction;Landroid/view/View;I)V", this, __args);
                 } finally {
@@ -258,7 +258,7 @@ namespace DevExpress.Android.CollectionView.Core
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                     __args [0] = new JniArgumentValue (index);
-                    __args [1] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+                    __args [1] = new JniArgumentValue ((view == null) ? IntPtr.Zero : view.Handle);
                     _members.InstanceMethods.InvokeVirtualVoidMethod ("removeAction.(ILandroid/view/View;)V", this, __args);
                 } finally {
                     global::System.GC.KeepAlive (view);

@@ -116,7 +116,7 @@ namespace DevExpress.Android.CollectionView.Core {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
@@ -211,7 +211,7 @@ namespace DevExpress.Android.CollectionView.Core {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
@@ -246,7 +246,7 @@ namespace DevExpress.Android.CollectionView.Core {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {

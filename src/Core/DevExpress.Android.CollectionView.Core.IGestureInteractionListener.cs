@@ -83,7 +83,7 @@ namespace DevExpress.Android.CollectionView.Core {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (e);
@@ -116,7 +116,7 @@ namespace DevExpress.Android.CollectionView.Core {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -147,7 +147,7 @@ namespace DevExpress.Android.CollectionView.Core {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (e);
@@ -177,7 +177,7 @@ namespace DevExpress.Android.CollectionView.Core {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -211,7 +211,7 @@ namespace DevExpress.Android.CollectionView.Core {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {

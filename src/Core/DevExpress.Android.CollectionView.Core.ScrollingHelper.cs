@@ -138,7 +138,7 @@ namespace DevExpress.Android.CollectionView.Core {
 				// Arguments are built on the stack and are only valid during this call. A null
 				// context or scroll view is passed to Java as a null reference.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				__args [1] = new JniArgumentValue ((scrollView == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scrollView).Handle);
 				// Creation is split into two steps. StartCreateInstance allocates the Java object,
 				// and SetHandle binds it before FinishCreateInstance runs the Java constructor.
@@ -160,7 +160,7 @@ namespace DevExpress.Android.CollectionView.Core {
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((panLocation == null) ? IntPtr.Zero : ((global::Java.Lang.Object) panLocation).Handle);
+				__args [0] = new JniArgumentValue ((panLocation == null) ? IntPtr.Zero : panLocation.Handle);
 				// Nonvirtual call, so a managed override cannot intercept it. A null point is sent
 				// to Java as null.
 				_members.InstanceMethods.InvokeNonvirtualVoidMethod ("onPan.(Landroid/graphics/Point;)V", this, __args);
@@ -242,7 +242,7 @@ namespace DevExpress.Android.CollectionView.Core {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null marker is sent to Java as a null reference.
-					__args [0] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+					__args [0] = new JniArgumentValue ((_constructor_marker == null) ? IntPtr.Zero : _constructor_marker.Handle);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", this.GetType (), __args);
 					// Binds the handle before the Java constructor runs, so callbacks during
 					// construction can find this peer.

@@ -68,7 +68,7 @@ namespace DevExpress.Android.CollectionView.Core {
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((view == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+				__args [0] = new JniArgumentValue ((view == null) ? global::System.IntPtr.Zero : view.Handle);
 				__args [1] = new JniArgumentValue (index);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {

@@ -58,7 +58,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 				var __args = stackalloc JniArgumentValue [3];
 				// A null view is passed to Java as a null reference, not rejected. Java receives
 				// only the handle of a non-null view.
-				__args [0] = new JniArgumentValue ((object) view == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+				__args [0] = new JniArgumentValue (view == null ? global::System.IntPtr.Zero : view.Handle);
 				__args [1] = new JniArgumentValue (index);
 				__args [2] = new JniArgumentValue (viewType);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
@@ -159,7 +159,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 					var __args = stackalloc JniArgumentValue [1];
 					// A null frame is sent to Java as a null reference. Whether Java accepts it is
 					// up to the Java setter.
-					__args [0] = new JniArgumentValue ((object) value == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value == null ? global::System.IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the Rect wrapper alive until the Java call returns, so its handle
@@ -269,7 +269,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 					var __args = stackalloc JniArgumentValue [1];
 					// A null padding becomes a null Java reference. Otherwise the Thickness handle
 					// is passed without copying.
-					__args [0] = new JniArgumentValue ((object) value == null ? global::System.IntPtr.Zero : value.Handle);
+					__args [0] = new JniArgumentValue (value == null ? global::System.IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Prevents the Thickness wrapper from being collected before the Java setter

@@ -105,8 +105,8 @@ namespace DevExpress.Android.CollectionView.Layouts {
 				var __args = stackalloc JniArgumentValue [2];
 				// Either argument may be null, and it is then passed to Java as a null reference.
 				// The order matches the Java signature: size first, then correction.
-				__args [0] = new JniArgumentValue ((object) contentSize == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) contentSize).Handle);
-				__args [1] = new JniArgumentValue ((object) correction == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) correction).Handle);
+				__args [0] = new JniArgumentValue (contentSize == null ? global::System.IntPtr.Zero : contentSize.Handle);
+				__args [1] = new JniArgumentValue (correction == null ? global::System.IntPtr.Zero : correction.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

@@ -52,7 +52,7 @@ namespace DevExpress.Android.CollectionView.Layouts {
 				var __args = stackalloc JniArgumentValue [1];
 				// A null view is passed through to Java unchanged. What happens on run is then
 				// decided by Java.
-				__args [0] = new JniArgumentValue ((object) view == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+				__args [0] = new JniArgumentValue (view == null ? global::System.IntPtr.Zero : view.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
