@@ -101,8 +101,7 @@ namespace DevExpress.Android.CollectionView {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 			}
 		}
@@ -128,8 +127,7 @@ namespace DevExpress.Android.CollectionView {
 			 const string __id = "canLoadMore.()Z";
 
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -155,8 +153,7 @@ namespace DevExpress.Android.CollectionView {
 			 const string __id = "canPullToRefresh.()Z";
 
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -184,8 +181,7 @@ namespace DevExpress.Android.CollectionView {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 			}
 		}

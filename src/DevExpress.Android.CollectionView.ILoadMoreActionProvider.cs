@@ -77,8 +77,7 @@ namespace DevExpress.Android.CollectionView {
 				const string __id = "getItemsCount.()I";
 
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -108,8 +107,7 @@ namespace DevExpress.Android.CollectionView {
 			 const string __id = "canLoadMore.()Z";
 
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}

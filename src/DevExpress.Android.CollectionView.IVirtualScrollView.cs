@@ -137,8 +137,7 @@ namespace DevExpress.Android.CollectionView {
 				const string __id = "isVertical.()Z";
 
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -224,8 +223,7 @@ namespace DevExpress.Android.CollectionView {
 			 const string __id = "canLoadMore.()Z";
 
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -251,8 +249,7 @@ namespace DevExpress.Android.CollectionView {
 			 const string __id = "canPullToRefresh.()Z";
 
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -278,8 +275,7 @@ namespace DevExpress.Android.CollectionView {
 			 const string __id = "canScrollUp.()Z";
 
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -476,8 +472,7 @@ namespace DevExpress.Android.CollectionView {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (e);
 			}

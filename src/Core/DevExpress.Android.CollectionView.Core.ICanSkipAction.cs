@@ -69,8 +69,7 @@ namespace DevExpress.Android.CollectionView.Core {
 			 const string __id = "run.()Z";
 
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			} finally {
 			}
 		}

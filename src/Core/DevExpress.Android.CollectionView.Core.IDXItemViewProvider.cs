@@ -81,8 +81,7 @@ namespace DevExpress.Android.CollectionView.Core {
 				const string __id = "getItemCount.()I";
 
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -144,8 +143,7 @@ namespace DevExpress.Android.CollectionView.Core {
 				const string __id = "getViewType.()I";
 
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}

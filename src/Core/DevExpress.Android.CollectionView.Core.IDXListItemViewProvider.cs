@@ -83,8 +83,7 @@ namespace DevExpress.Android.CollectionView.Core {
 				const string __id = "getItemCount.()I";
 
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -118,8 +117,7 @@ namespace DevExpress.Android.CollectionView.Core {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : p0.Handle);
 				__args [1] = new JniArgumentValue (p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}
@@ -178,8 +176,7 @@ namespace DevExpress.Android.CollectionView.Core {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 			}
 		}

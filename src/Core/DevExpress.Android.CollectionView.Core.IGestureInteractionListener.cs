@@ -117,8 +117,7 @@ namespace DevExpress.Android.CollectionView.Core {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (e);
 			}
@@ -178,8 +177,7 @@ namespace DevExpress.Android.CollectionView.Core {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (e);
 			}
@@ -212,8 +210,7 @@ namespace DevExpress.Android.CollectionView.Core {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((e == null) ? global::System.IntPtr.Zero : e.Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (e);
 			}
