@@ -21,10 +21,10 @@ namespace DevExpress.Android.CollectionView.Core {
 		bool CheckView (global::Android.Views.View p0, int p1);
 
 		[global::Android.Runtime.Register ("getViewByIndex", "(I)Landroid/view/View;", "GetGetViewByIndex_IHandler:DevExpress.Android.CollectionView.Core.IDXListItemViewProviderInvoker, DevExpress.Android.CollectionView")]
-		global::Android.Views.View GetViewByIndex (int p0);
+		global::Android.Views.View GetViewByIndex (int index);
 
 		[global::Android.Runtime.Register ("getViewTypeByIndex", "(I)I", "GetGetViewTypeByIndex_IHandler:DevExpress.Android.CollectionView.Core.IDXListItemViewProviderInvoker, DevExpress.Android.CollectionView")]
-		int GetViewTypeByIndex (int p0);
+		int GetViewTypeByIndex (int index);
 
 		[global::Android.Runtime.Register ("recycleView", "(Landroid/view/View;II)V", "GetRecycleView_Landroid_view_View_IIHandler:DevExpress.Android.CollectionView.Core.IDXListItemViewProviderInvoker, DevExpress.Android.CollectionView")]
 		void RecycleView (global::Android.Views.View p0, int p1, int p2);
@@ -132,20 +132,20 @@ namespace DevExpress.Android.CollectionView.Core {
 			return cb_getViewByIndex_I;
 		}
 
-		static IntPtr n_GetViewByIndex_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static IntPtr n_GetViewByIndex_I (IntPtr jnienv, IntPtr native__this, int index)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXListItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.ToLocalJniHandle (__this.GetViewByIndex (p0));
+			return JNIEnv.ToLocalJniHandle (__this.GetViewByIndex (index));
 		}
 #pragma warning restore 0169
 
-		public unsafe global::Android.Views.View GetViewByIndex (int p0)
+		public unsafe global::Android.Views.View GetViewByIndex (int index)
 		{
 			const string __id = "getViewByIndex.(I)Landroid/view/View;";
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0);
+				__args [0] = new JniArgumentValue (index);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// A null return from Java becomes null here. Callers must handle a missing view.
 				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
@@ -162,20 +162,20 @@ namespace DevExpress.Android.CollectionView.Core {
 			return cb_getViewTypeByIndex_I;
 		}
 
-		static int n_GetViewTypeByIndex_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static int n_GetViewTypeByIndex_I (IntPtr jnienv, IntPtr native__this, int index)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::DevExpress.Android.CollectionView.Core.IDXListItemViewProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return __this.GetViewTypeByIndex (p0);
+			return __this.GetViewTypeByIndex (index);
 		}
 #pragma warning restore 0169
 
-		public unsafe int GetViewTypeByIndex (int p0)
+		public unsafe int GetViewTypeByIndex (int index)
 		{
 			 const string __id = "getViewTypeByIndex.(I)I";
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (p0);
+				__args [0] = new JniArgumentValue (index);
 				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 			}

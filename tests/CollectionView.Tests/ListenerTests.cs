@@ -75,8 +75,8 @@ class ListItemViewProvider : Implementation, IDXListItemViewProvider
 {
 	public int ItemCount => Log<int> (nameof (ItemCount));
 	public bool CheckView (View p0, int p1) => Log<bool> (nameof (CheckView), p0, p1);
-	public View GetViewByIndex (int p0) => Log<View> (nameof (GetViewByIndex), p0);
-	public int GetViewTypeByIndex (int p0) => Log<int> (nameof (GetViewTypeByIndex), p0);
+	public View GetViewByIndex (int index) => Log<View> (nameof (GetViewByIndex), index);
+	public int GetViewTypeByIndex (int index) => Log<int> (nameof (GetViewTypeByIndex), index);
 	public void RecycleView (View p0, int p1, int p2) => Log<object> (nameof (RecycleView), p0, p1, p2);
 	public void UpdateView (View p0, int p1) => Log<object> (nameof (UpdateView), p0, p1);
 }
@@ -85,8 +85,8 @@ class JavaListItemViewProvider : JavaSide
 {
 	public object? getItemCount () => Log (typeof (int), "getItemCount");
 	public object? checkView (object p0, int p1) => Log (typeof (bool), "checkView", p0, p1);
-	public object? getViewByIndex (int p0) => Log (typeof (View), "getViewByIndex", p0);
-	public object? getViewTypeByIndex (int p0) => Log (typeof (int), "getViewTypeByIndex", p0);
+	public object? getViewByIndex (int index) => Log (typeof (View), "getViewByIndex", index);
+	public object? getViewTypeByIndex (int index) => Log (typeof (int), "getViewTypeByIndex", index);
 	public object? recycleView (object p0, int p1, int p2) => Log (typeof (void), "recycleView", p0, p1, p2);
 	public object? updateView (object p0, int p1) => Log (typeof (void), "updateView", p0, p1);
 }
