@@ -21,7 +21,7 @@ namespace DevExpress.Android.CollectionView.Core
 
             /// <summary>
             /// All Java calls on this instance route through this member table, so the JNI
-            /// signatures strings below must match the Java class exactly or lookup fails at run
+            /// signature strings below must match the Java class exactly or lookup fails at run
             /// time.
             /// </summary>
             [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -174,7 +174,7 @@ namespace DevExpress.Android.CollectionView.Core {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Trimming", "IL2091:Target generic argument does not satisfy target generic parameter constraints. The generic parameter of the source method or type does not have matching annotations.", Justification = "Design allows for unknown types and does not ")]
 		public virtual unsafe void Run ()
 		{
-			// Virtual call, so a Java subclass override runs. A managed override reaches Java
+			// Virtual call, so a Java subclass override runs. Java reaches a managed override
 			// through n_Run.
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("run.()V", this, null);
 		}
